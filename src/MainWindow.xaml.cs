@@ -21,14 +21,14 @@ namespace WpfApplication1
 
             // The toggle relies on the label starting with the same "Vistiena" text set in the
             // XAML; any other content flips it back to "Vistiena".
-            if (haha.Content.ToString() == "Vistiena")
+            if (vistienaLabel.Content.ToString() == "Vistiena")
             {
-                haha.Content = "Sedi ir Vaziuoji";
+                vistienaLabel.Content = "Sedi ir Vaziuoji";
 
             }
             else
             {
-                haha.Content = "Vistiena";
+                vistienaLabel.Content = "Vistiena";
             }
 
             MessageBoxResult result = MessageBox.Show("gejukas", "Confirmation", MessageBoxButton.YesNo, MessageBoxImage.Question);
