@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
-using System.Windows.Media.Animation;
 
 namespace WpfApplication1
 {
@@ -16,7 +15,7 @@ namespace WpfApplication1
             InitializeComponent();
         }
 
-        private void Vistiena(object sender, System.EventArgs e)
+        private void Vistiena(object sender, RoutedEventArgs e)
         {
 
             // The toggle relies on the label starting with the same "Vistiena" text set in the
@@ -47,7 +46,7 @@ namespace WpfApplication1
 
         }
 
-        private void mystery(object sender, System.EventArgs e)
+        private void mystery(object sender, RoutedEventArgs e)
         {
 
             // The slider keeps the WPF default range of 0 to 10, so 5 is the midpoint and exactly
